@@ -1,0 +1,6 @@
+namespace Dogalim {
+    using System.Windows;
+
+    public partial class App : Application {
+    }
+}

@@ -1,0 +1,317 @@
+namespace Dogalim
+{
+    using System;
+    using System.Linq;
+    using System.Windows;
+
+    public partial class MainWindow
+    {
+        /// <summary>
+        /// Saves the values typed in the edit boxes onto the food chosen in cbalimtoedit, only
+        /// after the user confirms with OK. The combo box lists the five tables one after another:
+        /// Viandes, Feculents, Legumes, Divers, AlimIndus. Each table's share of indexes is
+        /// measured by the item count of its DataGrid.
+        /// </summary>
+        private void btnmodifalim_Click(object sender, RoutedEventArgs e)
+        {
+            if (MessageBox.Show("Voulez vous vraiment modifier cet Aliment ?", "Confirmation Modification", MessageBoxButton.OKCancel) == MessageBoxResult.OK)
+            {
+                // The combo position is one-based here and compared with the Viandes grid count.
+                // Each following block tests the next cumulative range.
+                if ((this.cbalimtoedit.SelectedIndex + 1) <= this.viandesDataGrid.Items.Count)
+                {
+                    // This entity is only a holder for the parsed values and is never attached to
+                    // the context. The values are copied onto the tracked row below.
+                    var oItem = new Viandes();
+                    var M_Seches2 = this.tbMStoedit.Text;
+                    // TryParse follows the current culture and leaves 0 when parsing fails, so
+                    // text it cannot parse and an entered zero end up the same.
+                    decimal.TryParse(M_Seches2, out var m_Seches1);
+                    oItem.MSeches = m_Seches1;
+
+                    var Energie2 = this.tbEtoedit.Text;
+                    decimal.TryParse(Energie2, out var Energie1);
+                    oItem.Energie = Energie1;
+
+                    var Proteines2 = this.tbProttoedit.Text;
+                    decimal.TryParse(Proteines2, out var Proteines1);
+                    oItem.Proteines = Proteines1;
+
+                    var M_Grasses2 = this.tbMGtoedit.Text;
+                    decimal.TryParse(M_Grasses2, out var m_Grasses1);
+                    oItem.MGrasses = m_Grasses1;
+
+                    var Ca2 = this.tbcatoedit.Text;
+                    decimal.TryParse(Ca2, out var Ca1);
+                    oItem.Ca = Ca1;
+
+                    var P2 = this.tbptoedit.Text;
+                    decimal.TryParse(P2, out var P1);
+                    oItem.P = P1;
+
+                    var PrixKg2 = this.tbprixtoedit.Text;
+                    decimal.TryParse(PrixKg2, out var PrixKg1);
+                    oItem.PrixKg = PrixKg1;
+
+                    // Any zero among the seven values triggers this warning. It does not stop the
+                    // update, and the zeros are still saved.
+                    if (m_Seches1 == 0 || Energie1 == 0 || Proteines1 == 0 || m_Grasses1 == 0 || Ca1 == 0 || P1 == 0 || PrixKg1 == 0) MessageBox.Show(@"Au moins une des valeurs est nulle ou incorrecte " + '\r' + '\n' + @"" + '\r' + '\n' + @"Veuillez vous assurer que vos valeurs soient correctes (nombres décimaux, virgules "","" uniquement, points ""."" interdits).", @"Attention");
+
+                    using (var ctx = new BDDDogalimEntities())
+                    {
+                        // First() throws when no row has this Id, so the Id derived from the combo
+                        // index must exist in the table.
+                        var row = ctx.Viandes.Where(c => c.Id == (this.cbalimtoedit.SelectedIndex + 1)).First();
+
+                        row.MSeches = oItem.MSeches;
+                        row.Energie = oItem.Energie;
+                        row.Proteines = oItem.Proteines;
+                        row.MGrasses = oItem.MGrasses;
+                        row.Ca = oItem.Ca;
+                        row.P = oItem.P;
+                        row.PrixKg = oItem.PrixKg;
+                        ctx.SaveChanges();
+                        LoadAlim();
+                        // Clearing the selection sets SelectedIndex to -1, so the position tested
+                        // by the later blocks becomes 0. That fails each of their lower bounds,
+                        // which keeps a second block from running after a save.
+                        this.cbalimtoedit.SelectedItem = null;
+
+                    }
+
+                }
+
+                // The range runs from just past the Viandes count up to Viandes plus Feculents.
+                // For example, with counts 4 and 3, one-based positions 5 to 7 land here.
+                if ((this.cbalimtoedit.SelectedIndex + 1) > this.viandesDataGrid.Items.Count && (this.cbalimtoedit.SelectedIndex + 1) <= (this.viandesDataGrid.Items.Count + this.feculentsDataGrid.Items.Count))
+                {
+                    var oItem = new Feculents();
+                    var M_Seches2 = this.tbMStoedit.Text;
+                    decimal.TryParse(M_Seches2, out var m_Seches1);
+                    oItem.MSeches = m_Seches1;
+
+                    var Energie2 = this.tbEtoedit.Text;
+                    decimal.TryParse(Energie2, out var Energie1);
+                    oItem.Energie = Energie1;
+
+                    var Proteines2 = this.tbProttoedit.Text;
+                    decimal.TryParse(Proteines2, out var Proteines1);
+                    oItem.Proteines = Proteines1;
+
+                    var M_Grasses2 = this.tbMGtoedit.Text;
+                    decimal.TryParse(M_Grasses2, out var m_Grasses1);
+                    oItem.MGrasses = m_Grasses1;
+
+                    var Ca2 = this.tbcatoedit.Text;
+                    decimal.TryParse(Ca2, out var Ca1);
+                    oItem.Ca = Ca1;
+
+                    var P2 = this.tbptoedit.Text;
+                    decimal.TryParse(P2, out var P1);
+                    oItem.P = P1;
+
+                    var PrixKg2 = this.tbprixtoedit.Text;
+                    decimal.TryParse(PrixKg2, out var PrixKg1);
+                    oItem.PrixKg = PrixKg1;
+
+                    if (m_Seches1 == 0 || Energie1 == 0 || Proteines1 == 0 || m_Grasses1 == 0 || Ca1 == 0 || P1 == 0 || PrixKg1 == 0) MessageBox.Show(@"Au moins une des valeurs est nulle ou incorrecte " + '\r' + '\n' + @"" + '\r' + '\n' + @"Veuillez vous assurer que vos valeurs soient correctes (nombres décimaux, virgules "","" uniquement, points ""."" interdits).", @"Attention");
+
+
+                    using (var ctx = new BDDDogalimEntities())
+                    {
+                        // The Id is the combo index plus 2, minus the Viandes count. With 4 in
+                        // Viandes, combo index 4 gives Id 2 and combo index 6 gives Id 4.
+                        var row = ctx.Feculents.Where(c => c.Id == (this.cbalimtoedit.SelectedIndex + 2 - this.viandesDataGrid.Items.Count)).First();
+
+                        row.MSeches = oItem.MSeches;
+                        row.Energie = oItem.Energie;
+                        row.Proteines = oItem.Proteines;
+                        row.MGrasses = oItem.MGrasses;
+                        row.Ca = oItem.Ca;
+                        row.P = oItem.P;
+                        row.PrixKg = oItem.PrixKg;
+                        ctx.SaveChanges();
+                        LoadAlim();
+                        this.cbalimtoedit.SelectedItem = null;
+
+                    }
+
+                }
+
+                // This range starts after Viandes plus Feculents and ends after Legumes is added
+                // too.
+                if ((this.cbalimtoedit.SelectedIndex + 1) > (this.viandesDataGrid.Items.Count + this.feculentsDataGrid.Items.Count) && (this.cbalimtoedit.SelectedIndex + 1) <= (this.viandesDataGrid.Items.Count + this.feculentsDataGrid.Items.Count + this.legumesDataGrid.Items.Count))
+                {
+                    var oItem = new Legumes();
+                    var M_Seches2 = this.tbMStoedit.Text;
+                    decimal.TryParse(M_Seches2, out var m_Seches1);
+                    oItem.MSeches = m_Seches1;
+
+                    var Energie2 = this.tbEtoedit.Text;
+                    decimal.TryParse(Energie2, out var Energie1);
+                    oItem.Energie = Energie1;
+
+                    var Proteines2 = this.tbProttoedit.Text;
+                    decimal.TryParse(Proteines2, out var Proteines1);
+                    oItem.Proteines = Proteines1;
+
+                    var M_Grasses2 = this.tbMGtoedit.Text;
+                    decimal.TryParse(M_Grasses2, out var m_Grasses1);
+                    oItem.MGrasses = m_Grasses1;
+
+                    var Ca2 = this.tbcatoedit.Text;
+                    decimal.TryParse(Ca2, out var Ca1);
+                    oItem.Ca = Ca1;
+
+                    var P2 = this.tbptoedit.Text;
+                    decimal.TryParse(P2, out var P1);
+                    oItem.P = P1;
+
+                    var PrixKg2 = this.tbprixtoedit.Text;
+                    decimal.TryParse(PrixKg2, out var PrixKg1);
+                    oItem.PrixKg = PrixKg1;
+
+                    if (m_Seches1 == 0 || Energie1 == 0 || Proteines1 == 0 || m_Grasses1 == 0 || Ca1 == 0 || P1 == 0 || PrixKg1 == 0) MessageBox.Show(@"Au moins une des valeurs est nulle ou incorrecte " + '\r' + '\n' + @"" + '\r' + '\n' + @"Veuillez vous assurer que vos valeurs soient correctes (nombres décimaux, virgules "","" uniquement, points ""."" interdits).", @"Attention");
+
+                    using (var ctx = new BDDDogalimEntities())
+                    {
+                        // The offset constant grows by one per table: 3 here, subtracted from the
+                        // two preceding counts. With counts 4 and 3, combo index 7 gives Id 3.
+                        var row = ctx.Legumes.Where(c => c.Id == (this.cbalimtoedit.SelectedIndex + 3 - (this.viandesDataGrid.Items.Count + this.feculentsDataGrid.Items.Count))).First();
+
+                        row.MSeches = oItem.MSeches;
+                        row.Energie = oItem.Energie;
+                        row.Proteines = oItem.Proteines;
+                        row.MGrasses = oItem.MGrasses;
+                        row.Ca = oItem.Ca;
+                        row.P = oItem.P;
+                        row.PrixKg = oItem.PrixKg;
+                        ctx.SaveChanges();
+                        LoadAlim();
+                        this.cbalimtoedit.SelectedItem = null;
+                    }
+                }
+
+                // This range starts after the first three tables and ends after Divers is added.
+                if ((this.cbalimtoedit.SelectedIndex + 1) > (this.viandesDataGrid.Items.Count + this.feculentsDataGrid.Items.Count + this.legumesDataGrid.Items.Count) && (this.cbalimtoedit.SelectedIndex + 1) <= (this.viandesDataGrid.Items.Count + this.feculentsDataGrid.Items.Count + this.legumesDataGrid.Items.Count + this.diversDataGrid.Items.Count))
+                {
+                    var oItem = new Divers();
+                    var M_Seches2 = this.tbMStoedit.Text;
+                    decimal.TryParse(M_Seches2, out var m_Seches1);
+                    oItem.MSeches = m_Seches1;
+
+                    var Energie2 = this.tbEtoedit.Text;
+                    decimal.TryParse(Energie2, out var Energie1);
+                    oItem.Energie = Energie1;
+
+                    var Proteines2 = this.tbProttoedit.Text;
+                    decimal.TryParse(Proteines2, out var Proteines1);
+                    oItem.Proteines = Proteines1;
+
+                    var M_Grasses2 = this.tbMGtoedit.Text;
+                    decimal.TryParse(M_Grasses2, out var m_Grasses1);
+                    oItem.MGrasses = m_Grasses1;
+
+                    var Ca2 = this.tbcatoedit.Text;
+                    decimal.TryParse(Ca2, out var Ca1);
+                    oItem.Ca = Ca1;
+
+                    var P2 = this.tbptoedit.Text;
+                    decimal.TryParse(P2, out var P1);
+                    oItem.P = P1;
+
+                    var PrixKg2 = this.tbprixtoedit.Text;
+                    decimal.TryParse(PrixKg2, out var PrixKg1);
+                    oItem.PrixKg = PrixKg1;
+
+                    if (m_Seches1 == 0 || Energie1 == 0 || Proteines1 == 0 || m_Grasses1 == 0 || Ca1 == 0 || P1 == 0 || PrixKg1 == 0) MessageBox.Show(@"Au moins une des valeurs est nulle ou incorrecte " + '\r' + '\n' + @"" + '\r' + '\n' + @"Veuillez vous assurer que vos valeurs soient correctes (nombres décimaux, virgules "","" uniquement, points ""."" interdits).", @"Attention");
+
+                    using (var ctx = new BDDDogalimEntities())
+                    {
+                        // The constant is 4 and the first three counts are subtracted. With counts
+                        // 4, 3 and 2, combo index 9 gives Id 4.
+                        var row = ctx.Divers.Where(c => c.Id == (this.cbalimtoedit.SelectedIndex + 4 - (this.viandesDataGrid.Items.Count + this.feculentsDataGrid.Items.Count + this.legumesDataGrid.Items.Count))).First();
+
+                        row.MSeches = oItem.MSeches;
+                        row.Energie = oItem.Energie;
+                        row.Proteines = oItem.Proteines;
+                        row.MGrasses = oItem.MGrasses;
+                        row.Ca = oItem.Ca;
+                        row.P = oItem.P;
+                        row.PrixKg = oItem.PrixKg;
+                        ctx.SaveChanges();
+                        LoadAlim();
+                        this.cbalimtoedit.SelectedItem = null;
+                    }
+                }
+
+                // This block has no upper bound, so every position past the first four tables is
+                // treated as an AlimIndus entry.
+                if ((this.cbalimtoedit.SelectedIndex + 1) > (this.viandesDataGrid.Items.Count + this.feculentsDataGrid.Items.Count + this.legumesDataGrid.Items.Count + this.diversDataGrid.Items.Count))
+                {
+                    var oItem = new AlimIndus();
+                    var M_Seches2 = this.tbMStoedit.Text;
+                    decimal.TryParse(M_Seches2, out var m_Seches1);
+                    oItem.MSeches = m_Seches1;
+
+                    var Energie2 = this.tbEtoedit.Text;
+                    decimal.TryParse(Energie2, out var Energie1);
+                    oItem.Energie = Energie1;
+
+                    var Proteines2 = this.tbProttoedit.Text;
+                    decimal.TryParse(Proteines2, out var Proteines1);
+                    oItem.Proteines = Proteines1;
+
+                    var M_Grasses2 = this.tbMGtoedit.Text;
+                    decimal.TryParse(M_Grasses2, out var m_Grasses1);
+                    oItem.MGrasses = m_Grasses1;
+
+                    var Ca2 = this.tbcatoedit.Text;
+                    decimal.TryParse(Ca2, out var Ca1);
+                    oItem.Ca = Ca1;
+
+                    var P2 = this.tbptoedit.Text;
+                    decimal.TryParse(P2, out var P1);
+                    oItem.P = P1;
+
+                    var PrixKg2 = this.tbprixtoedit.Text;
+                    decimal.TryParse(PrixKg2, out var PrixKg1);
+                    oItem.PrixKg = PrixKg1;
+
+                    if (m_Seches1 == 0 || Energie1 == 0 || Proteines1 == 0 || m_Grasses1 == 0 || Ca1 == 0 || P1 == 0 || PrixKg1 == 0) MessageBox.Show(@"Au moins une des valeurs est nulle ou incorrecte " + '\r' + '\n' + @"" + '\r' + '\n' + @"Veuillez vous assurer que vos valeurs soient correctes (nombres décimaux, virgules "","" uniquement, points ""."" interdits).", @"Attention");
+
+                    using (var ctx = new BDDDogalimEntities())
+                    {
+                        // The constant is 5 and all four preceding counts are subtracted. With
+                        // counts 4, 3, 2 and 1, combo index 10 gives Id 5.
+                        var row = ctx.AlimIndus.Where(c => c.Id == (this.cbalimtoedit.SelectedIndex + 5 - (this.viandesDataGrid.Items.Count + this.feculentsDataGrid.Items.Count + this.legumesDataGrid.Items.Count + this.diversDataGrid.Items.Count))).First();
+
+                        row.MSeches = oItem.MSeches;
+                        row.Energie = oItem.Energie;
+                        row.Proteines = oItem.Proteines;
+                        row.MGrasses = oItem.MGrasses;
+                        row.Ca = oItem.Ca;
+                        row.P = oItem.P;
+                        row.PrixKg = oItem.PrixKg;
+                        ctx.SaveChanges();
+                        LoadAlim();
+                        this.cbalimtoedit.SelectedItem = null;
+                    }
+
+                }
+
+
+                // The edit boxes are emptied whenever the user confirmed, whichever block ran,
+                // including when none matched.
+                this.tbMStoedit.Text = string.Empty;
+                this.tbEtoedit.Text = string.Empty;
+                this.tbProttoedit.Text = string.Empty;
+                this.tbMGtoedit.Text = string.Empty;
+                this.tbcatoedit.Text = string.Empty;
+                this.tbptoedit.Text = string.Empty;
+                this.tbprixtoedit.Text = string.Empty;
+
+            }
+        }
+    }
+}

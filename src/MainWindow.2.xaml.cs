@@ -1,0 +1,154 @@
+using Dogalim.Classe;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace Dogalim
+{
+    /// <summary>
+    /// Logique d'interaction pour MainWindow.xaml
+    /// </summary>
+    public partial class MainWindow : Window
+    {
+        // sélection Box viande
+        private void CBAlim1_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            // Only regime index 1 loads from Viandes; index -1 (nothing chosen) and index 0 skip
+            // loading, so apport1 keeps its previous values but the recalculation at the end still
+            // runs.
+            if (cbRegime.SelectedIndex != -1 && cbRegime.SelectedIndex != 0)
+            {
+                if (cbRegime.SelectedIndex == 1)
+                {
+                    using (BDDDogalimEntities context = new BDDDogalimEntities())
+                    {
+                        // The combo's zero-based index plus one is used as the row Id, so this
+                        // assumes the list items are in Id order starting at 1 with no gaps;
+                        // selecting the third item (index 2) fetches Id 3.
+                        var affiche = from c in context.Viandes
+                                      where c.Id == (CBAlim1.SelectedIndex + 1)
+                                      select new { c.MSeches, c.Energie, c.Proteines, c.MGrasses, c.Ca, c.P, c.PrixKg };
+
+                        var liste = affiche.ToList();
+
+                        DGAlim1.ItemsSource = liste;
+
+                        // When the query returns no row, apport1 is left unchanged. When it
+                        // returns several rows, the last one wins.
+                        foreach (var item in liste)
+                        {
+                            // .Value throws InvalidOperationException if the column is null in the
+                            // database, which stops the handler before the recalculation.
+                            apport1.MS = item.MSeches.Value;
+                            apport1.E = item.Energie.Value;
+                            apport1.Prot = item.Proteines.Value;
+                            apport1.MG = item.MGrasses.Value;
+                            apport1.Ca = item.Ca.Value;
+                            apport1.P = item.P.Value;
+                            apport1.Prix = item.PrixKg.Value;
+                        }
+                    }
+                }
+            }
+            // Regime 2 reads the same columns from AlimIndus into the same apport1, so the first
+            // list's contribution comes from whichever table matches the current regime.
+            if (cbRegime.SelectedIndex == 2) // sélection box industrielles
+            {
+                using (BDDDogalimEntities context = new BDDDogalimEntities())
+                {
+                    var affiche1 = from c in context.AlimIndus
+                                      where c.Id == (CBAlim1.SelectedIndex + 1)
+                                      select new { c.MSeches, c.Energie, c.Proteines, c.MGrasses, c.Ca, c.P, c.PrixKg };
+
+                    var liste1 = affiche1.ToList();
+
+                    DGAlim1.ItemsSource = liste1;
+
+                    foreach (var item in liste1)
+                    {
+                        apport1.MS = item.MSeches.Value;
+                        apport1.E = item.Energie.Value;
+                        apport1.Prot = item.Proteines.Value;
+                        apport1.MG = item.MGrasses.Value;
+                        apport1.Ca = item.Ca.Value;
+                        apport1.P = item.P.Value;
+                        apport1.Prix = item.PrixKg.Value;
+                    }
+                }
+            }
+
+            // Needs are computed first, then contributions, then the differences between them,
+            // then the cost. This runs on every selection change, even when nothing was loaded.
+            CalcBesoins();
+            CalcApportsP();
+            CalcSommeDiff();
+            PrixRation();
+        }
+            
+        private void CBAlim2_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            using (BDDDogalimEntities context = new BDDDogalimEntities())
+            {
+                // When nothing is selected, SelectedIndex is -1, so the Id is 0 and no row
+                // matches; the grid is emptied but apport2 keeps its previous food.
+                var affiche = from c in context.Feculents
+                              where c.Id == (CBAlim2.SelectedIndex + 1)
+                              select new { c.MSeches, c.Energie, c.Proteines, c.MGrasses, c.Ca, c.P, c.PrixKg };
+
+                var liste = affiche.ToList();
+
+                DGAlim2.ItemsSource = liste;
+
+                foreach (var item in liste)
+                {
+                    apport2.MS = item.MSeches.Value;
+                    apport2.E = item.Energie.Value;
+                    apport2.Prot = item.Proteines.Value;
+                    apport2.MG = item.MGrasses.Value;
+                    apport2.Ca = item.Ca.Value;
+                    apport2.P = item.P.Value;
+                    apport2.Prix = item.PrixKg.Value;
+                }
+            }
+
+            CalcBesoins();
+            CalcApportsP();
+            CalcSommeDiff();
+            PrixRation();
+        }
+
+        private void CBAlim3_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            using (BDDDogalimEntities context = new BDDDogalimEntities())
+            {
+                // As with the other lists, an index of -1 finds no row and leaves apport3
+                // unchanged.
+                var affiche = from c in context.Legumes
+                              where c.Id == (CBAlim3.SelectedIndex + 1)
+                              select new { c.MSeches, c.Energie, c.Proteines, c.MGrasses, c.Ca, c.P, c.PrixKg };
+
+                var liste = affiche.ToList();
+
+                DGAlim3.ItemsSource = liste;
+
+                foreach (var item in liste)
+                {
+                    apport3.MS = item.MSeches.Value;
+                    apport3.E = item.Energie.Value;
+                    apport3.Prot = item.Proteines.Value;
+                    apport3.MG = item.MGrasses.Value;
+                    apport3.Ca = item.Ca.Value;
+                    apport3.P = item.P.Value;
+                    apport3.Prix = item.PrixKg.Value;
+                }
+            }
+
+            CalcBesoins();
+            CalcApportsP();
+            CalcSommeDiff();
+            PrixRation();
+        }
+
+
+    }
+}
