@@ -13,6 +13,193 @@ namespace Dogalim
 {
     public partial class MainWindow : System.Windows.Window, System.Windows.Markup.IComponentConnector
     {
+        internal System.Windows.Controls.Menu menu;
+        internal System.Windows.Controls.MenuItem SauvegarderBDD;
+        internal System.Windows.Controls.MenuItem ChargerBDD;
+        internal System.Windows.Controls.MenuItem SauvegarderRation;
+        internal System.Windows.Controls.MenuItem ChargerRation;
+        internal System.Windows.Controls.MenuItem Imprimer;
+        internal System.Windows.Controls.MenuItem Aide;
+        internal System.Windows.Controls.MenuItem Infos;
+        internal System.Windows.Controls.TabControl TabControl;
+        internal System.Windows.Controls.TabItem RationTab;
+        internal System.Windows.Controls.StackPanel RationSP;
+        internal System.Windows.Controls.TextBox tbNom;
+        internal System.Windows.Controls.ComboBox lbSexe;
+        internal System.Windows.Controls.TextBox tbAge;
+        internal System.Windows.Controls.TextBox tbCom;
+        internal System.Windows.Controls.Grid Selection;
+        internal System.Windows.Controls.TextBlock textBlockPoids;
+        internal System.Windows.Controls.TextBox tbPV;
+        internal System.Windows.Controls.TextBlock textBlockRegime;
+        internal System.Windows.Controls.ComboBox cbRegime;
+        internal System.Windows.Controls.TextBlock textBlockCategorie;
+        internal System.Windows.Controls.Button btninfoscat;
+        internal Dogalim.UnselectableListBox listBoxCategorie;
+        internal System.Windows.Controls.TextBlock textBlockTemp;
+        internal System.Windows.Controls.Button btninfostemp;
+        internal Dogalim.UnselectableListBox listBoxTemp;
+        internal System.Windows.Controls.TextBlock textBlockEtat1;
+        internal System.Windows.Controls.Button btninfosphy;
+        internal Dogalim.UnselectableListBox listBoxEtat;
+        internal System.Windows.Controls.TextBlock textBlockEtat2;
+        internal System.Windows.Controls.Grid TblRation;
+        internal System.Windows.Controls.DataGrid DGBesoins;
+        internal System.Windows.Controls.TextBlock Label1;
+        internal System.Windows.Controls.ComboBox CBAlim1;
+        internal System.Windows.Controls.DataGrid DGAlim1;
+        internal System.Windows.Controls.TextBlock TBAlim1;
+        internal System.Windows.Controls.DataGrid DGpAlim1;
+        internal System.Windows.Controls.TextBlock Label2;
+        internal System.Windows.Controls.ComboBox CBAlim2;
+        internal System.Windows.Controls.DataGrid DGAlim2;
+        internal System.Windows.Controls.TextBlock TBAlim2;
+        internal System.Windows.Controls.DataGrid DGpAlim2;
+        internal System.Windows.Controls.TextBlock Label3;
+        internal System.Windows.Controls.ComboBox CBAlim3;
+        internal System.Windows.Controls.DataGrid DGAlim3;
+        internal System.Windows.Controls.TextBlock TBAlim3;
+        internal System.Windows.Controls.DataGrid DGpAlim3;
+        internal System.Windows.Controls.TextBlock Label4;
+        internal System.Windows.Controls.ComboBox CBAlim4;
+        internal System.Windows.Controls.DataGrid DGAlim4;
+        internal System.Windows.Controls.TextBlock TBAlim4;
+        internal System.Windows.Controls.DataGrid DGpAlim4;
+        internal System.Windows.Controls.TextBox TBEmoy;
+        internal System.Windows.Controls.DataGrid DGpSomme;
+        internal System.Windows.Controls.TextBox tbprecision;
+        internal System.Windows.Controls.Button infoprecision;
+        internal System.Windows.Controls.DataGrid DGpDiff;
+        internal System.Windows.Controls.TextBox TBRpe;
+        internal System.Windows.Controls.TextBox TBRcap;
+        internal System.Windows.Controls.TabItem PrixTab;
+        internal System.Windows.Controls.StackPanel PrixSP;
+        internal System.Windows.Controls.Label label1;
+        internal System.Windows.Controls.ComboBox cbalim1;
+        internal System.Windows.Controls.TextBlock tbalim1;
+        internal System.Windows.Controls.TextBlock tbprixKg1;
+        internal System.Windows.Controls.TextBlock tbQ1;
+        internal System.Windows.Controls.TextBlock tbprix1;
+        internal System.Windows.Controls.Label label2;
+        internal System.Windows.Controls.ComboBox cbalim2;
+        internal System.Windows.Controls.TextBlock tbalim2;
+        internal System.Windows.Controls.TextBlock tbprixKg2;
+        internal System.Windows.Controls.TextBlock tbQ2;
+        internal System.Windows.Controls.TextBlock tbprix2;
+        internal System.Windows.Controls.Label label3;
+        internal System.Windows.Controls.ComboBox cbalim3;
+        internal System.Windows.Controls.TextBlock tbalim3;
+        internal System.Windows.Controls.TextBlock tbprixKg3;
+        internal System.Windows.Controls.TextBlock tbQ3;
+        internal System.Windows.Controls.TextBlock tbprix3;
+        internal System.Windows.Controls.Label label4;
+        internal System.Windows.Controls.ComboBox cbalim4;
+        internal System.Windows.Controls.TextBlock tbalim4;
+        internal System.Windows.Controls.TextBlock tbprixKg4;
+        internal System.Windows.Controls.TextBlock tbQ4;
+        internal System.Windows.Controls.TextBlock tbprix4;
+        internal System.Windows.Controls.TextBlock tbQTotal;
+        internal System.Windows.Controls.TextBlock tbprixTotal;
+        internal System.Windows.Controls.TextBlock tbprixTotalAn;
+        internal System.Windows.Controls.TabItem AlimTab;
+        internal System.Windows.Controls.StackPanel AlimSP;
+        internal System.Windows.Controls.Button infocalcalim;
+        internal System.Windows.Controls.Button btncalcalim;
+        internal System.Windows.Controls.TextBox tbGlucides;
+        internal System.Windows.Controls.TextBox tbProtéines;
+        internal System.Windows.Controls.TextBox tbLipides;
+        internal System.Windows.Controls.TextBox tbHumidité;
+        internal System.Windows.Controls.TextBox tbCendres;
+        internal System.Windows.Controls.TextBox tbCellulose;
+        internal System.Windows.Controls.TextBox tbCalcium;
+        internal System.Windows.Controls.TextBox tbPhosphore;
+        internal System.Windows.Controls.TextBlock tbTotal;
+        internal System.Windows.Controls.Button infoajoutalim;
+        internal System.Windows.Controls.ComboBox cbCat;
+        internal System.Windows.Controls.ComboBox cbIcones;
+        internal System.Windows.Controls.TextBox tbalimtoAdd;
+        internal System.Windows.Controls.TextBox tbMStoAdd;
+        internal System.Windows.Controls.TextBox tbEtoAdd;
+        internal System.Windows.Controls.TextBox tbProttoAdd;
+        internal System.Windows.Controls.TextBox tbMGtoAdd;
+        internal System.Windows.Controls.TextBox tbcatoAdd;
+        internal System.Windows.Controls.TextBox tbptoAdd;
+        internal System.Windows.Controls.TextBox tbprixtoAdd;
+        internal System.Windows.Controls.Button btnajoutalim;
+        internal System.Windows.Controls.Button infomodifalim;
+        internal System.Windows.Controls.ComboBox cbalimtoedit;
+        internal System.Windows.Controls.TextBox tbMStoedit;
+        internal System.Windows.Controls.TextBox tbEtoedit;
+        internal System.Windows.Controls.TextBox tbProttoedit;
+        internal System.Windows.Controls.TextBox tbMGtoedit;
+        internal System.Windows.Controls.TextBox tbcatoedit;
+        internal System.Windows.Controls.TextBox tbptoedit;
+        internal System.Windows.Controls.TextBox tbprixtoedit;
+        internal System.Windows.Controls.Button btnmodifalim;
+        internal System.Windows.Controls.DataGrid alimIndusDataGrid;
+        internal System.Windows.Controls.DataGridTextColumn alimentColumn4;
+        internal System.Windows.Controls.DataGridTextColumn mSColumn4;
+        internal System.Windows.Controls.DataGridTextColumn energieColumn4;
+        internal System.Windows.Controls.DataGridTextColumn proteinesColumn4;
+        internal System.Windows.Controls.DataGridTextColumn m_GrassesColumn4;
+        internal System.Windows.Controls.DataGridTextColumn caColumn4;
+        internal System.Windows.Controls.DataGridTextColumn pColumn4;
+        internal System.Windows.Controls.DataGridTextColumn PrixColumn4;
+        internal System.Windows.Controls.DataGrid viandesDataGrid;
+        internal System.Windows.Controls.DataGridTextColumn alimentColumn;
+        internal System.Windows.Controls.DataGridTextColumn mSColumn;
+        internal System.Windows.Controls.DataGridTextColumn energieColumn;
+        internal System.Windows.Controls.DataGridTextColumn proteinesColumn;
+        internal System.Windows.Controls.DataGridTextColumn m_GrassesColumn;
+        internal System.Windows.Controls.DataGridTextColumn caColumn;
+        internal System.Windows.Controls.DataGridTextColumn pColumn;
+        internal System.Windows.Controls.DataGridTextColumn PrixColumn;
+        internal System.Windows.Controls.DataGrid feculentsDataGrid;
+        internal System.Windows.Controls.DataGridTextColumn alimentColumn1;
+        internal System.Windows.Controls.DataGridTextColumn mSColumn1;
+        internal System.Windows.Controls.DataGridTextColumn energieColumn1;
+        internal System.Windows.Controls.DataGridTextColumn proteinesColumn1;
+        internal System.Windows.Controls.DataGridTextColumn m_GrassesColumn1;
+        internal System.Windows.Controls.DataGridTextColumn caColumn1;
+        internal System.Windows.Controls.DataGridTextColumn pColumn1;
+        internal System.Windows.Controls.DataGridTextColumn PrixColumn1;
+        internal System.Windows.Controls.DataGrid legumesDataGrid;
+        internal System.Windows.Controls.DataGridTextColumn alimentColumn2;
+        internal System.Windows.Controls.DataGridTextColumn mSColumn2;
+        internal System.Windows.Controls.DataGridTextColumn energieColumn2;
+        internal System.Windows.Controls.DataGridTextColumn proteinesColumn2;
+        internal System.Windows.Controls.DataGridTextColumn m_GrassesColumn2;
+        internal System.Windows.Controls.DataGridTextColumn caColumn2;
+        internal System.Windows.Controls.DataGridTextColumn pColumn2;
+        internal System.Windows.Controls.DataGridTextColumn PrixColumn2;
+        internal System.Windows.Controls.DataGrid diversDataGrid;
+        internal System.Windows.Controls.DataGridTextColumn alimentColumn3;
+        internal System.Windows.Controls.DataGridTextColumn mSColumn3;
+        internal System.Windows.Controls.DataGridTextColumn energieColumn3;
+        internal System.Windows.Controls.DataGridTextColumn proteinesColumn3;
+        internal System.Windows.Controls.DataGridTextColumn m_GrassesColumn3;
+        internal System.Windows.Controls.DataGridTextColumn caColumn3;
+        internal System.Windows.Controls.DataGridTextColumn pColumn3;
+        internal System.Windows.Controls.DataGridTextColumn PrixColumn3;
+
+        private bool _contentLoaded;
+
+        /// <summary>
+        /// Loads the view once; the markup then calls Connect for each numbered element.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
+        public void InitializeComponent()
+        {
+            if (this._contentLoaded)
+            {
+                return;
+            }
+            this._contentLoaded = true;
+            System.Uri resourceLocater = new System.Uri("/Dogalim;component/mainwindow.xaml", System.UriKind.Relative);
+            System.Windows.Application.LoadComponent(this, resourceLocater);
+        }
+
         [System.Diagnostics.DebuggerNonUserCode()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
