@@ -10,6 +10,17 @@ namespace Dogalim
     /// </summary>
     public partial class MainWindow : Window
     {
+        // What each chosen food brings per 100 g, as read by the CBAlim handlers.
+        private Apport apport1 = new Apport();
+        private Apport apport2 = new Apport();
+        private Apport apport3 = new Apport();
+        private Apport apport4 = new Apport();
+
+        public MainWindow()
+        {
+            InitializeComponent();
+        }
+
         // sélection Box viande
         private void CBAlim1_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
@@ -149,6 +160,36 @@ namespace Dogalim
             PrixRation();
         }
 
+        private void CBAlim4_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            using (BDDDogalimEntities context = new BDDDogalimEntities())
+            {
+                // As with the other lists, an index of -1 finds no row and leaves apport4
+                // unchanged.
+                var affiche = from c in context.Divers
+                              where c.Id == (CBAlim4.SelectedIndex + 1)
+                              select new { c.MSeches, c.Energie, c.Proteines, c.MGrasses, c.Ca, c.P, c.PrixKg };
 
+                var liste = affiche.ToList();
+
+                DGAlim4.ItemsSource = liste;
+
+                foreach (var item in liste)
+                {
+                    apport4.MS = item.MSeches.Value;
+                    apport4.E = item.Energie.Value;
+                    apport4.Prot = item.Proteines.Value;
+                    apport4.MG = item.MGrasses.Value;
+                    apport4.Ca = item.Ca.Value;
+                    apport4.P = item.P.Value;
+                    apport4.Prix = item.PrixKg.Value;
+                }
+            }
+
+            CalcBesoins();
+            CalcApportsP();
+            CalcSommeDiff();
+            PrixRation();
+        }
     }
 }
