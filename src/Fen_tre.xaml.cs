@@ -175,9 +175,9 @@ namespace Dogalim
 
                     using (var ctx = new BDDDogalimEntities())
                     {
-                        // The offset constant grows by one per table: 3 here, subtracted from the
-                        // two preceding counts. With counts 4 and 3, combo index 7 gives Id 3.
-                        var row = ctx.Legumes.Where(c => c.Id == (this.cbalimtoedit.SelectedIndex + 3 - (this.viandesDataGrid.Items.Count + this.feculentsDataGrid.Items.Count))).First();
+                        // As for Feculents, the constant is 2 and the preceding counts are
+                        // subtracted. With counts 4 and 3, combo index 7 gives Id 2.
+                        var row = ctx.Legumes.Where(c => c.Id == (this.cbalimtoedit.SelectedIndex + 2 - (this.viandesDataGrid.Items.Count + this.feculentsDataGrid.Items.Count))).First();
 
                         row.MSeches = oItem.MSeches;
                         row.Energie = oItem.Energie;
@@ -228,9 +228,9 @@ namespace Dogalim
 
                     using (var ctx = new BDDDogalimEntities())
                     {
-                        // The constant is 4 and the first three counts are subtracted. With counts
-                        // 4, 3 and 2, combo index 9 gives Id 4.
-                        var row = ctx.Divers.Where(c => c.Id == (this.cbalimtoedit.SelectedIndex + 4 - (this.viandesDataGrid.Items.Count + this.feculentsDataGrid.Items.Count + this.legumesDataGrid.Items.Count))).First();
+                        // The constant is 2 and the first three counts are subtracted. With counts
+                        // 4, 3 and 2, combo index 9 gives Id 2.
+                        var row = ctx.Divers.Where(c => c.Id == (this.cbalimtoedit.SelectedIndex + 2 - (this.viandesDataGrid.Items.Count + this.feculentsDataGrid.Items.Count + this.legumesDataGrid.Items.Count))).First();
 
                         row.MSeches = oItem.MSeches;
                         row.Energie = oItem.Energie;
@@ -282,9 +282,9 @@ namespace Dogalim
 
                     using (var ctx = new BDDDogalimEntities())
                     {
-                        // The constant is 5 and all four preceding counts are subtracted. With
-                        // counts 4, 3, 2 and 1, combo index 10 gives Id 5.
-                        var row = ctx.AlimIndus.Where(c => c.Id == (this.cbalimtoedit.SelectedIndex + 5 - (this.viandesDataGrid.Items.Count + this.feculentsDataGrid.Items.Count + this.legumesDataGrid.Items.Count + this.diversDataGrid.Items.Count))).First();
+                        // The constant is 2 and all four preceding counts are subtracted. With
+                        // counts 4, 3, 2 and 1, combo index 10 gives Id 2.
+                        var row = ctx.AlimIndus.Where(c => c.Id == (this.cbalimtoedit.SelectedIndex + 2 - (this.viandesDataGrid.Items.Count + this.feculentsDataGrid.Items.Count + this.legumesDataGrid.Items.Count + this.diversDataGrid.Items.Count))).First();
 
                         row.MSeches = oItem.MSeches;
                         row.Energie = oItem.Energie;

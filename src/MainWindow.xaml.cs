@@ -74,8 +74,9 @@ namespace Dogalim
                 }
             }
 
-            // The grids are loaded on every call, whatever the diet type, and include every row
-            // with Id > 0.
+            // The grids are loaded on every call, whatever the diet type. Like the editable list
+            // below, they leave out the "Aucun" row (Id 1) of every table but Viandes, so their
+            // counts measure that list's ranges in btnmodifalim.
             using (var db = new BDDDogalimEntities())
             {
                 var query_viandes = from c in db.Viandes
@@ -86,28 +87,28 @@ namespace Dogalim
                 viandesDataGrid.ItemsSource = list_query_viandes;
 
                 var query_feculents = from c in db.Feculents
-                                      where c.Id > 0
+                                      where c.Id > 1
                                       select new { c.ImagePath, c.Aliment, c.MSeches, c.Energie, c.Proteines, c.MGrasses, c.Ca, c.P, c.PrixKg };
 
                 List<dynamic> list_query_feculents = query_feculents.ToList<dynamic>();
                 feculentsDataGrid.ItemsSource = list_query_feculents;
 
                 var query_legumes = from c in db.Legumes
-                                    where c.Id > 0
+                                    where c.Id > 1
                                     select new { c.ImagePath, c.Aliment, c.MSeches, c.Energie, c.Proteines, c.MGrasses, c.Ca, c.P, c.PrixKg };
 
                 List<dynamic> list_query_legumes = query_legumes.ToList<dynamic>();
                 legumesDataGrid.ItemsSource = list_query_legumes;
 
                 var query_divers = from c in db.Divers
-                                   where c.Id > 0
+                                   where c.Id > 1
                                    select new { c.ImagePath, c.Aliment, c.MSeches, c.Energie, c.Proteines, c.MGrasses, c.Ca, c.P, c.PrixKg };
 
                 List<dynamic> list_query_divers = query_divers.ToList<dynamic>();
                 diversDataGrid.ItemsSource = list_query_divers;
 
                 var query_alimindus = from c in db.AlimIndus
-                                      where c.Id > 0
+                                      where c.Id > 1
                                       select new { c.ImagePath, c.Aliment, c.MSeches, c.Energie, c.Proteines, c.MGrasses, c.Ca, c.P, c.PrixKg };
 
                 List<dynamic> list_query_alimindus = query_alimindus.ToList<dynamic>();
