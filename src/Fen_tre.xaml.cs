@@ -16,46 +16,49 @@ namespace Dogalim
         {
             if (MessageBox.Show("Voulez vous vraiment modifier cet Aliment ?", "Confirmation Modification", MessageBoxButton.OKCancel) == MessageBoxResult.OK)
             {
-                // The combo position is one-based here and compared with the Viandes grid count.
-                // Each following block tests the next cumulative range.
-                if ((this.cbalimtoedit.SelectedIndex + 1) <= this.viandesDataGrid.Items.Count)
+                // The combo position is one-based here and compared with the Viandes grid count;
+                // position 0 (nothing selected) matches no block. Each following block tests the
+                // next cumulative range.
+                if ((this.cbalimtoedit.SelectedIndex + 1) > 0 && (this.cbalimtoedit.SelectedIndex + 1) <= this.viandesDataGrid.Items.Count)
                 {
                     // This entity is only a holder for the parsed values and is never attached to
                     // the context. The values are copied onto the tracked row below.
                     var oItem = new Viandes();
                     var M_Seches2 = this.tbMStoedit.Text;
-                    // TryParse follows the current culture and leaves 0 when parsing fails, so
-                    // text it cannot parse and an entered zero end up the same.
-                    decimal.TryParse(M_Seches2, out var m_Seches1);
+                    // TryParse follows the current culture and leaves 0 when parsing fails; ok
+                    // records whether all seven values could be read.
+                    var ok = decimal.TryParse(M_Seches2, out var m_Seches1);
                     oItem.MSeches = m_Seches1;
 
                     var Energie2 = this.tbEtoedit.Text;
-                    decimal.TryParse(Energie2, out var Energie1);
+                    ok &= decimal.TryParse(Energie2, out var Energie1);
                     oItem.Energie = Energie1;
 
                     var Proteines2 = this.tbProttoedit.Text;
-                    decimal.TryParse(Proteines2, out var Proteines1);
+                    ok &= decimal.TryParse(Proteines2, out var Proteines1);
                     oItem.Proteines = Proteines1;
 
                     var M_Grasses2 = this.tbMGtoedit.Text;
-                    decimal.TryParse(M_Grasses2, out var m_Grasses1);
+                    ok &= decimal.TryParse(M_Grasses2, out var m_Grasses1);
                     oItem.MGrasses = m_Grasses1;
 
                     var Ca2 = this.tbcatoedit.Text;
-                    decimal.TryParse(Ca2, out var Ca1);
+                    ok &= decimal.TryParse(Ca2, out var Ca1);
                     oItem.Ca = Ca1;
 
                     var P2 = this.tbptoedit.Text;
-                    decimal.TryParse(P2, out var P1);
+                    ok &= decimal.TryParse(P2, out var P1);
                     oItem.P = P1;
 
                     var PrixKg2 = this.tbprixtoedit.Text;
-                    decimal.TryParse(PrixKg2, out var PrixKg1);
+                    ok &= decimal.TryParse(PrixKg2, out var PrixKg1);
                     oItem.PrixKg = PrixKg1;
 
-                    // Any zero among the seven values triggers this warning. It does not stop the
-                    // update, and the zeros are still saved.
+                    // Any zero among the seven values triggers this warning. An entered zero is
+                    // still saved; a value that could not be read stops the update and keeps the
+                    // input for correction.
                     if (m_Seches1 == 0 || Energie1 == 0 || Proteines1 == 0 || m_Grasses1 == 0 || Ca1 == 0 || P1 == 0 || PrixKg1 == 0) MessageBox.Show(@"Au moins une des valeurs est nulle ou incorrecte " + '\r' + '\n' + @"" + '\r' + '\n' + @"Veuillez vous assurer que vos valeurs soient correctes (nombres décimaux, virgules "","" uniquement, points ""."" interdits).", @"Attention");
+                    if (!ok) return;
 
                     using (var ctx = new BDDDogalimEntities())
                     {
@@ -87,34 +90,35 @@ namespace Dogalim
                 {
                     var oItem = new Feculents();
                     var M_Seches2 = this.tbMStoedit.Text;
-                    decimal.TryParse(M_Seches2, out var m_Seches1);
+                    var ok = decimal.TryParse(M_Seches2, out var m_Seches1);
                     oItem.MSeches = m_Seches1;
 
                     var Energie2 = this.tbEtoedit.Text;
-                    decimal.TryParse(Energie2, out var Energie1);
+                    ok &= decimal.TryParse(Energie2, out var Energie1);
                     oItem.Energie = Energie1;
 
                     var Proteines2 = this.tbProttoedit.Text;
-                    decimal.TryParse(Proteines2, out var Proteines1);
+                    ok &= decimal.TryParse(Proteines2, out var Proteines1);
                     oItem.Proteines = Proteines1;
 
                     var M_Grasses2 = this.tbMGtoedit.Text;
-                    decimal.TryParse(M_Grasses2, out var m_Grasses1);
+                    ok &= decimal.TryParse(M_Grasses2, out var m_Grasses1);
                     oItem.MGrasses = m_Grasses1;
 
                     var Ca2 = this.tbcatoedit.Text;
-                    decimal.TryParse(Ca2, out var Ca1);
+                    ok &= decimal.TryParse(Ca2, out var Ca1);
                     oItem.Ca = Ca1;
 
                     var P2 = this.tbptoedit.Text;
-                    decimal.TryParse(P2, out var P1);
+                    ok &= decimal.TryParse(P2, out var P1);
                     oItem.P = P1;
 
                     var PrixKg2 = this.tbprixtoedit.Text;
-                    decimal.TryParse(PrixKg2, out var PrixKg1);
+                    ok &= decimal.TryParse(PrixKg2, out var PrixKg1);
                     oItem.PrixKg = PrixKg1;
 
                     if (m_Seches1 == 0 || Energie1 == 0 || Proteines1 == 0 || m_Grasses1 == 0 || Ca1 == 0 || P1 == 0 || PrixKg1 == 0) MessageBox.Show(@"Au moins une des valeurs est nulle ou incorrecte " + '\r' + '\n' + @"" + '\r' + '\n' + @"Veuillez vous assurer que vos valeurs soient correctes (nombres décimaux, virgules "","" uniquement, points ""."" interdits).", @"Attention");
+                    if (!ok) return;
 
 
                     using (var ctx = new BDDDogalimEntities())
@@ -144,34 +148,35 @@ namespace Dogalim
                 {
                     var oItem = new Legumes();
                     var M_Seches2 = this.tbMStoedit.Text;
-                    decimal.TryParse(M_Seches2, out var m_Seches1);
+                    var ok = decimal.TryParse(M_Seches2, out var m_Seches1);
                     oItem.MSeches = m_Seches1;
 
                     var Energie2 = this.tbEtoedit.Text;
-                    decimal.TryParse(Energie2, out var Energie1);
+                    ok &= decimal.TryParse(Energie2, out var Energie1);
                     oItem.Energie = Energie1;
 
                     var Proteines2 = this.tbProttoedit.Text;
-                    decimal.TryParse(Proteines2, out var Proteines1);
+                    ok &= decimal.TryParse(Proteines2, out var Proteines1);
                     oItem.Proteines = Proteines1;
 
                     var M_Grasses2 = this.tbMGtoedit.Text;
-                    decimal.TryParse(M_Grasses2, out var m_Grasses1);
+                    ok &= decimal.TryParse(M_Grasses2, out var m_Grasses1);
                     oItem.MGrasses = m_Grasses1;
 
                     var Ca2 = this.tbcatoedit.Text;
-                    decimal.TryParse(Ca2, out var Ca1);
+                    ok &= decimal.TryParse(Ca2, out var Ca1);
                     oItem.Ca = Ca1;
 
                     var P2 = this.tbptoedit.Text;
-                    decimal.TryParse(P2, out var P1);
+                    ok &= decimal.TryParse(P2, out var P1);
                     oItem.P = P1;
 
                     var PrixKg2 = this.tbprixtoedit.Text;
-                    decimal.TryParse(PrixKg2, out var PrixKg1);
+                    ok &= decimal.TryParse(PrixKg2, out var PrixKg1);
                     oItem.PrixKg = PrixKg1;
 
                     if (m_Seches1 == 0 || Energie1 == 0 || Proteines1 == 0 || m_Grasses1 == 0 || Ca1 == 0 || P1 == 0 || PrixKg1 == 0) MessageBox.Show(@"Au moins une des valeurs est nulle ou incorrecte " + '\r' + '\n' + @"" + '\r' + '\n' + @"Veuillez vous assurer que vos valeurs soient correctes (nombres décimaux, virgules "","" uniquement, points ""."" interdits).", @"Attention");
+                    if (!ok) return;
 
                     using (var ctx = new BDDDogalimEntities())
                     {
@@ -197,34 +202,35 @@ namespace Dogalim
                 {
                     var oItem = new Divers();
                     var M_Seches2 = this.tbMStoedit.Text;
-                    decimal.TryParse(M_Seches2, out var m_Seches1);
+                    var ok = decimal.TryParse(M_Seches2, out var m_Seches1);
                     oItem.MSeches = m_Seches1;
 
                     var Energie2 = this.tbEtoedit.Text;
-                    decimal.TryParse(Energie2, out var Energie1);
+                    ok &= decimal.TryParse(Energie2, out var Energie1);
                     oItem.Energie = Energie1;
 
                     var Proteines2 = this.tbProttoedit.Text;
-                    decimal.TryParse(Proteines2, out var Proteines1);
+                    ok &= decimal.TryParse(Proteines2, out var Proteines1);
                     oItem.Proteines = Proteines1;
 
                     var M_Grasses2 = this.tbMGtoedit.Text;
-                    decimal.TryParse(M_Grasses2, out var m_Grasses1);
+                    ok &= decimal.TryParse(M_Grasses2, out var m_Grasses1);
                     oItem.MGrasses = m_Grasses1;
 
                     var Ca2 = this.tbcatoedit.Text;
-                    decimal.TryParse(Ca2, out var Ca1);
+                    ok &= decimal.TryParse(Ca2, out var Ca1);
                     oItem.Ca = Ca1;
 
                     var P2 = this.tbptoedit.Text;
-                    decimal.TryParse(P2, out var P1);
+                    ok &= decimal.TryParse(P2, out var P1);
                     oItem.P = P1;
 
                     var PrixKg2 = this.tbprixtoedit.Text;
-                    decimal.TryParse(PrixKg2, out var PrixKg1);
+                    ok &= decimal.TryParse(PrixKg2, out var PrixKg1);
                     oItem.PrixKg = PrixKg1;
 
                     if (m_Seches1 == 0 || Energie1 == 0 || Proteines1 == 0 || m_Grasses1 == 0 || Ca1 == 0 || P1 == 0 || PrixKg1 == 0) MessageBox.Show(@"Au moins une des valeurs est nulle ou incorrecte " + '\r' + '\n' + @"" + '\r' + '\n' + @"Veuillez vous assurer que vos valeurs soient correctes (nombres décimaux, virgules "","" uniquement, points ""."" interdits).", @"Attention");
+                    if (!ok) return;
 
                     using (var ctx = new BDDDogalimEntities())
                     {
@@ -251,34 +257,35 @@ namespace Dogalim
                 {
                     var oItem = new AlimIndus();
                     var M_Seches2 = this.tbMStoedit.Text;
-                    decimal.TryParse(M_Seches2, out var m_Seches1);
+                    var ok = decimal.TryParse(M_Seches2, out var m_Seches1);
                     oItem.MSeches = m_Seches1;
 
                     var Energie2 = this.tbEtoedit.Text;
-                    decimal.TryParse(Energie2, out var Energie1);
+                    ok &= decimal.TryParse(Energie2, out var Energie1);
                     oItem.Energie = Energie1;
 
                     var Proteines2 = this.tbProttoedit.Text;
-                    decimal.TryParse(Proteines2, out var Proteines1);
+                    ok &= decimal.TryParse(Proteines2, out var Proteines1);
                     oItem.Proteines = Proteines1;
 
                     var M_Grasses2 = this.tbMGtoedit.Text;
-                    decimal.TryParse(M_Grasses2, out var m_Grasses1);
+                    ok &= decimal.TryParse(M_Grasses2, out var m_Grasses1);
                     oItem.MGrasses = m_Grasses1;
 
                     var Ca2 = this.tbcatoedit.Text;
-                    decimal.TryParse(Ca2, out var Ca1);
+                    ok &= decimal.TryParse(Ca2, out var Ca1);
                     oItem.Ca = Ca1;
 
                     var P2 = this.tbptoedit.Text;
-                    decimal.TryParse(P2, out var P1);
+                    ok &= decimal.TryParse(P2, out var P1);
                     oItem.P = P1;
 
                     var PrixKg2 = this.tbprixtoedit.Text;
-                    decimal.TryParse(PrixKg2, out var PrixKg1);
+                    ok &= decimal.TryParse(PrixKg2, out var PrixKg1);
                     oItem.PrixKg = PrixKg1;
 
                     if (m_Seches1 == 0 || Energie1 == 0 || Proteines1 == 0 || m_Grasses1 == 0 || Ca1 == 0 || P1 == 0 || PrixKg1 == 0) MessageBox.Show(@"Au moins une des valeurs est nulle ou incorrecte " + '\r' + '\n' + @"" + '\r' + '\n' + @"Veuillez vous assurer que vos valeurs soient correctes (nombres décimaux, virgules "","" uniquement, points ""."" interdits).", @"Attention");
+                    if (!ok) return;
 
                     using (var ctx = new BDDDogalimEntities())
                     {
@@ -302,7 +309,7 @@ namespace Dogalim
 
 
                 // The edit boxes are emptied whenever the user confirmed, whichever block ran,
-                // including when none matched.
+                // including when none matched, unless a value could not be read.
                 this.tbMStoedit.Text = string.Empty;
                 this.tbEtoedit.Text = string.Empty;
                 this.tbProttoedit.Text = string.Empty;

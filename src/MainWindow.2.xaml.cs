@@ -48,15 +48,15 @@ namespace Dogalim
                         // returns several rows, the last one wins.
                         foreach (var item in liste)
                         {
-                            // .Value throws InvalidOperationException if the column is null in the
-                            // database, which stops the handler before the recalculation.
-                            apport1.MS = item.MSeches.Value;
-                            apport1.E = item.Energie.Value;
-                            apport1.Prot = item.Proteines.Value;
-                            apport1.MG = item.MGrasses.Value;
-                            apport1.Ca = item.Ca.Value;
-                            apport1.P = item.P.Value;
-                            apport1.Prix = item.PrixKg.Value;
+                            // A column left null in the database counts as 0, so the handler
+                            // still reaches the recalculation.
+                            apport1.MS = item.MSeches.GetValueOrDefault();
+                            apport1.E = item.Energie.GetValueOrDefault();
+                            apport1.Prot = item.Proteines.GetValueOrDefault();
+                            apport1.MG = item.MGrasses.GetValueOrDefault();
+                            apport1.Ca = item.Ca.GetValueOrDefault();
+                            apport1.P = item.P.GetValueOrDefault();
+                            apport1.Prix = item.PrixKg.GetValueOrDefault();
                         }
                     }
                 }
@@ -77,13 +77,13 @@ namespace Dogalim
 
                     foreach (var item in liste1)
                     {
-                        apport1.MS = item.MSeches.Value;
-                        apport1.E = item.Energie.Value;
-                        apport1.Prot = item.Proteines.Value;
-                        apport1.MG = item.MGrasses.Value;
-                        apport1.Ca = item.Ca.Value;
-                        apport1.P = item.P.Value;
-                        apport1.Prix = item.PrixKg.Value;
+                        apport1.MS = item.MSeches.GetValueOrDefault();
+                        apport1.E = item.Energie.GetValueOrDefault();
+                        apport1.Prot = item.Proteines.GetValueOrDefault();
+                        apport1.MG = item.MGrasses.GetValueOrDefault();
+                        apport1.Ca = item.Ca.GetValueOrDefault();
+                        apport1.P = item.P.GetValueOrDefault();
+                        apport1.Prix = item.PrixKg.GetValueOrDefault();
                     }
                 }
             }
@@ -112,13 +112,13 @@ namespace Dogalim
 
                 foreach (var item in liste)
                 {
-                    apport2.MS = item.MSeches.Value;
-                    apport2.E = item.Energie.Value;
-                    apport2.Prot = item.Proteines.Value;
-                    apport2.MG = item.MGrasses.Value;
-                    apport2.Ca = item.Ca.Value;
-                    apport2.P = item.P.Value;
-                    apport2.Prix = item.PrixKg.Value;
+                    apport2.MS = item.MSeches.GetValueOrDefault();
+                    apport2.E = item.Energie.GetValueOrDefault();
+                    apport2.Prot = item.Proteines.GetValueOrDefault();
+                    apport2.MG = item.MGrasses.GetValueOrDefault();
+                    apport2.Ca = item.Ca.GetValueOrDefault();
+                    apport2.P = item.P.GetValueOrDefault();
+                    apport2.Prix = item.PrixKg.GetValueOrDefault();
                 }
             }
 
@@ -144,13 +144,13 @@ namespace Dogalim
 
                 foreach (var item in liste)
                 {
-                    apport3.MS = item.MSeches.Value;
-                    apport3.E = item.Energie.Value;
-                    apport3.Prot = item.Proteines.Value;
-                    apport3.MG = item.MGrasses.Value;
-                    apport3.Ca = item.Ca.Value;
-                    apport3.P = item.P.Value;
-                    apport3.Prix = item.PrixKg.Value;
+                    apport3.MS = item.MSeches.GetValueOrDefault();
+                    apport3.E = item.Energie.GetValueOrDefault();
+                    apport3.Prot = item.Proteines.GetValueOrDefault();
+                    apport3.MG = item.MGrasses.GetValueOrDefault();
+                    apport3.Ca = item.Ca.GetValueOrDefault();
+                    apport3.P = item.P.GetValueOrDefault();
+                    apport3.Prix = item.PrixKg.GetValueOrDefault();
                 }
             }
 
@@ -176,13 +176,13 @@ namespace Dogalim
 
                 foreach (var item in liste)
                 {
-                    apport4.MS = item.MSeches.Value;
-                    apport4.E = item.Energie.Value;
-                    apport4.Prot = item.Proteines.Value;
-                    apport4.MG = item.MGrasses.Value;
-                    apport4.Ca = item.Ca.Value;
-                    apport4.P = item.P.Value;
-                    apport4.Prix = item.PrixKg.Value;
+                    apport4.MS = item.MSeches.GetValueOrDefault();
+                    apport4.E = item.Energie.GetValueOrDefault();
+                    apport4.Prot = item.Proteines.GetValueOrDefault();
+                    apport4.MG = item.MGrasses.GetValueOrDefault();
+                    apport4.Ca = item.Ca.GetValueOrDefault();
+                    apport4.P = item.P.GetValueOrDefault();
+                    apport4.Prix = item.PrixKg.GetValueOrDefault();
                 }
             }
 

@@ -59,16 +59,22 @@ namespace Dogalim
             // In the columns' order: MSeches, Energie, Proteines, MGrasses, Ca, P, PrixKg.
             var cases = new[] { tbMStoAdd, tbEtoAdd, tbProttoAdd, tbMGtoAdd, tbcatoAdd, tbptoAdd, tbprixtoAdd };
             var v = new decimal[cases.Length];
+            var ok = true;
             for (var i = 0; i < cases.Length; i++)
             {
                 // 0 when the text cannot be parsed, as in btnmodifalim.
-                decimal.TryParse(cases[i].Text, out v[i]);
+                ok &= decimal.TryParse(cases[i].Text, out v[i]);
             }
 
-            // As in btnmodifalim, the warning does not stop the save.
+            // As in btnmodifalim, an entered zero is saved after the warning, while a value that
+            // could not be read stops the save and keeps the form for correction.
             if (v.Contains(0m))
             {
                 MessageBox.Show(ZeroValueWarning, "Attention");
+            }
+            if (!ok)
+            {
+                return;
             }
 
             using (var ctx = new BDDDogalimEntities())
