@@ -57,7 +57,7 @@ namespace Dogalim
                     // Any zero among the seven values triggers this warning. An entered zero is
                     // still saved; a value that could not be read stops the update and keeps the
                     // input for correction.
-                    if (m_Seches1 == 0 || Energie1 == 0 || Proteines1 == 0 || m_Grasses1 == 0 || Ca1 == 0 || P1 == 0 || PrixKg1 == 0) MessageBox.Show(@"Au moins une des valeurs est nulle ou incorrecte " + '\r' + '\n' + @"" + '\r' + '\n' + @"Veuillez vous assurer que vos valeurs soient correctes (nombres décimaux, virgules "","" uniquement, points ""."" interdits).", @"Attention");
+                    if (m_Seches1 == 0 || Energie1 == 0 || Proteines1 == 0 || m_Grasses1 == 0 || Ca1 == 0 || P1 == 0 || PrixKg1 == 0) MessageBox.Show(ZeroValueWarning, "Attention");
                     if (!ok) return;
 
                     using (var ctx = new BDDDogalimEntities())
@@ -117,7 +117,7 @@ namespace Dogalim
                     ok &= decimal.TryParse(PrixKg2, out var PrixKg1);
                     oItem.PrixKg = PrixKg1;
 
-                    if (m_Seches1 == 0 || Energie1 == 0 || Proteines1 == 0 || m_Grasses1 == 0 || Ca1 == 0 || P1 == 0 || PrixKg1 == 0) MessageBox.Show(@"Au moins une des valeurs est nulle ou incorrecte " + '\r' + '\n' + @"" + '\r' + '\n' + @"Veuillez vous assurer que vos valeurs soient correctes (nombres décimaux, virgules "","" uniquement, points ""."" interdits).", @"Attention");
+                    if (m_Seches1 == 0 || Energie1 == 0 || Proteines1 == 0 || m_Grasses1 == 0 || Ca1 == 0 || P1 == 0 || PrixKg1 == 0) MessageBox.Show(ZeroValueWarning, "Attention");
                     if (!ok) return;
 
 
@@ -175,7 +175,7 @@ namespace Dogalim
                     ok &= decimal.TryParse(PrixKg2, out var PrixKg1);
                     oItem.PrixKg = PrixKg1;
 
-                    if (m_Seches1 == 0 || Energie1 == 0 || Proteines1 == 0 || m_Grasses1 == 0 || Ca1 == 0 || P1 == 0 || PrixKg1 == 0) MessageBox.Show(@"Au moins une des valeurs est nulle ou incorrecte " + '\r' + '\n' + @"" + '\r' + '\n' + @"Veuillez vous assurer que vos valeurs soient correctes (nombres décimaux, virgules "","" uniquement, points ""."" interdits).", @"Attention");
+                    if (m_Seches1 == 0 || Energie1 == 0 || Proteines1 == 0 || m_Grasses1 == 0 || Ca1 == 0 || P1 == 0 || PrixKg1 == 0) MessageBox.Show(ZeroValueWarning, "Attention");
                     if (!ok) return;
 
                     using (var ctx = new BDDDogalimEntities())
@@ -229,7 +229,7 @@ namespace Dogalim
                     ok &= decimal.TryParse(PrixKg2, out var PrixKg1);
                     oItem.PrixKg = PrixKg1;
 
-                    if (m_Seches1 == 0 || Energie1 == 0 || Proteines1 == 0 || m_Grasses1 == 0 || Ca1 == 0 || P1 == 0 || PrixKg1 == 0) MessageBox.Show(@"Au moins une des valeurs est nulle ou incorrecte " + '\r' + '\n' + @"" + '\r' + '\n' + @"Veuillez vous assurer que vos valeurs soient correctes (nombres décimaux, virgules "","" uniquement, points ""."" interdits).", @"Attention");
+                    if (m_Seches1 == 0 || Energie1 == 0 || Proteines1 == 0 || m_Grasses1 == 0 || Ca1 == 0 || P1 == 0 || PrixKg1 == 0) MessageBox.Show(ZeroValueWarning, "Attention");
                     if (!ok) return;
 
                     using (var ctx = new BDDDogalimEntities())
@@ -284,7 +284,7 @@ namespace Dogalim
                     ok &= decimal.TryParse(PrixKg2, out var PrixKg1);
                     oItem.PrixKg = PrixKg1;
 
-                    if (m_Seches1 == 0 || Energie1 == 0 || Proteines1 == 0 || m_Grasses1 == 0 || Ca1 == 0 || P1 == 0 || PrixKg1 == 0) MessageBox.Show(@"Au moins une des valeurs est nulle ou incorrecte " + '\r' + '\n' + @"" + '\r' + '\n' + @"Veuillez vous assurer que vos valeurs soient correctes (nombres décimaux, virgules "","" uniquement, points ""."" interdits).", @"Attention");
+                    if (m_Seches1 == 0 || Energie1 == 0 || Proteines1 == 0 || m_Grasses1 == 0 || Ca1 == 0 || P1 == 0 || PrixKg1 == 0) MessageBox.Show(ZeroValueWarning, "Attention");
                     if (!ok) return;
 
                     using (var ctx = new BDDDogalimEntities())
