@@ -24,34 +24,27 @@ namespace Dogalim
                     // This entity is only a holder for the parsed values and is never attached to
                     // the context. The values are copied onto the tracked row below.
                     var oItem = new Viandes();
-                    var M_Seches2 = this.tbMStoedit.Text;
                     // TryParse follows the current culture and leaves 0 when parsing fails; ok
                     // records whether all seven values could be read.
-                    var ok = decimal.TryParse(M_Seches2, out var m_Seches1);
+                    var ok = decimal.TryParse(this.tbMStoedit.Text, out var m_Seches1);
                     oItem.MSeches = m_Seches1;
 
-                    var Energie2 = this.tbEtoedit.Text;
-                    ok &= decimal.TryParse(Energie2, out var Energie1);
+                    ok &= decimal.TryParse(this.tbEtoedit.Text, out var Energie1);
                     oItem.Energie = Energie1;
 
-                    var Proteines2 = this.tbProttoedit.Text;
-                    ok &= decimal.TryParse(Proteines2, out var Proteines1);
+                    ok &= decimal.TryParse(this.tbProttoedit.Text, out var Proteines1);
                     oItem.Proteines = Proteines1;
 
-                    var M_Grasses2 = this.tbMGtoedit.Text;
-                    ok &= decimal.TryParse(M_Grasses2, out var m_Grasses1);
+                    ok &= decimal.TryParse(this.tbMGtoedit.Text, out var m_Grasses1);
                     oItem.MGrasses = m_Grasses1;
 
-                    var Ca2 = this.tbcatoedit.Text;
-                    ok &= decimal.TryParse(Ca2, out var Ca1);
+                    ok &= decimal.TryParse(this.tbcatoedit.Text, out var Ca1);
                     oItem.Ca = Ca1;
 
-                    var P2 = this.tbptoedit.Text;
-                    ok &= decimal.TryParse(P2, out var P1);
+                    ok &= decimal.TryParse(this.tbptoedit.Text, out var P1);
                     oItem.P = P1;
 
-                    var PrixKg2 = this.tbprixtoedit.Text;
-                    ok &= decimal.TryParse(PrixKg2, out var PrixKg1);
+                    ok &= decimal.TryParse(this.tbprixtoedit.Text, out var PrixKg1);
                     oItem.PrixKg = PrixKg1;
 
                     // Any zero among the seven values triggers this warning. An entered zero is
@@ -89,32 +82,25 @@ namespace Dogalim
                 if ((this.cbalimtoedit.SelectedIndex + 1) > this.viandesDataGrid.Items.Count && (this.cbalimtoedit.SelectedIndex + 1) <= (this.viandesDataGrid.Items.Count + this.feculentsDataGrid.Items.Count))
                 {
                     var oItem = new Feculents();
-                    var M_Seches2 = this.tbMStoedit.Text;
-                    var ok = decimal.TryParse(M_Seches2, out var m_Seches1);
+                    var ok = decimal.TryParse(this.tbMStoedit.Text, out var m_Seches1);
                     oItem.MSeches = m_Seches1;
 
-                    var Energie2 = this.tbEtoedit.Text;
-                    ok &= decimal.TryParse(Energie2, out var Energie1);
+                    ok &= decimal.TryParse(this.tbEtoedit.Text, out var Energie1);
                     oItem.Energie = Energie1;
 
-                    var Proteines2 = this.tbProttoedit.Text;
-                    ok &= decimal.TryParse(Proteines2, out var Proteines1);
+                    ok &= decimal.TryParse(this.tbProttoedit.Text, out var Proteines1);
                     oItem.Proteines = Proteines1;
 
-                    var M_Grasses2 = this.tbMGtoedit.Text;
-                    ok &= decimal.TryParse(M_Grasses2, out var m_Grasses1);
+                    ok &= decimal.TryParse(this.tbMGtoedit.Text, out var m_Grasses1);
                     oItem.MGrasses = m_Grasses1;
 
-                    var Ca2 = this.tbcatoedit.Text;
-                    ok &= decimal.TryParse(Ca2, out var Ca1);
+                    ok &= decimal.TryParse(this.tbcatoedit.Text, out var Ca1);
                     oItem.Ca = Ca1;
 
-                    var P2 = this.tbptoedit.Text;
-                    ok &= decimal.TryParse(P2, out var P1);
+                    ok &= decimal.TryParse(this.tbptoedit.Text, out var P1);
                     oItem.P = P1;
 
-                    var PrixKg2 = this.tbprixtoedit.Text;
-                    ok &= decimal.TryParse(PrixKg2, out var PrixKg1);
+                    ok &= decimal.TryParse(this.tbprixtoedit.Text, out var PrixKg1);
                     oItem.PrixKg = PrixKg1;
 
                     if (m_Seches1 == 0 || Energie1 == 0 || Proteines1 == 0 || m_Grasses1 == 0 || Ca1 == 0 || P1 == 0 || PrixKg1 == 0) MessageBox.Show(ZeroValueWarning, "Attention");
@@ -147,32 +133,25 @@ namespace Dogalim
                 if ((this.cbalimtoedit.SelectedIndex + 1) > (this.viandesDataGrid.Items.Count + this.feculentsDataGrid.Items.Count) && (this.cbalimtoedit.SelectedIndex + 1) <= (this.viandesDataGrid.Items.Count + this.feculentsDataGrid.Items.Count + this.legumesDataGrid.Items.Count))
                 {
                     var oItem = new Legumes();
-                    var M_Seches2 = this.tbMStoedit.Text;
-                    var ok = decimal.TryParse(M_Seches2, out var m_Seches1);
+                    var ok = decimal.TryParse(this.tbMStoedit.Text, out var m_Seches1);
                     oItem.MSeches = m_Seches1;
 
-                    var Energie2 = this.tbEtoedit.Text;
-                    ok &= decimal.TryParse(Energie2, out var Energie1);
+                    ok &= decimal.TryParse(this.tbEtoedit.Text, out var Energie1);
                     oItem.Energie = Energie1;
 
-                    var Proteines2 = this.tbProttoedit.Text;
-                    ok &= decimal.TryParse(Proteines2, out var Proteines1);
+                    ok &= decimal.TryParse(this.tbProttoedit.Text, out var Proteines1);
                     oItem.Proteines = Proteines1;
 
-                    var M_Grasses2 = this.tbMGtoedit.Text;
-                    ok &= decimal.TryParse(M_Grasses2, out var m_Grasses1);
+                    ok &= decimal.TryParse(this.tbMGtoedit.Text, out var m_Grasses1);
                     oItem.MGrasses = m_Grasses1;
 
-                    var Ca2 = this.tbcatoedit.Text;
-                    ok &= decimal.TryParse(Ca2, out var Ca1);
+                    ok &= decimal.TryParse(this.tbcatoedit.Text, out var Ca1);
                     oItem.Ca = Ca1;
 
-                    var P2 = this.tbptoedit.Text;
-                    ok &= decimal.TryParse(P2, out var P1);
+                    ok &= decimal.TryParse(this.tbptoedit.Text, out var P1);
                     oItem.P = P1;
 
-                    var PrixKg2 = this.tbprixtoedit.Text;
-                    ok &= decimal.TryParse(PrixKg2, out var PrixKg1);
+                    ok &= decimal.TryParse(this.tbprixtoedit.Text, out var PrixKg1);
                     oItem.PrixKg = PrixKg1;
 
                     if (m_Seches1 == 0 || Energie1 == 0 || Proteines1 == 0 || m_Grasses1 == 0 || Ca1 == 0 || P1 == 0 || PrixKg1 == 0) MessageBox.Show(ZeroValueWarning, "Attention");
@@ -201,32 +180,25 @@ namespace Dogalim
                 if ((this.cbalimtoedit.SelectedIndex + 1) > (this.viandesDataGrid.Items.Count + this.feculentsDataGrid.Items.Count + this.legumesDataGrid.Items.Count) && (this.cbalimtoedit.SelectedIndex + 1) <= (this.viandesDataGrid.Items.Count + this.feculentsDataGrid.Items.Count + this.legumesDataGrid.Items.Count + this.diversDataGrid.Items.Count))
                 {
                     var oItem = new Divers();
-                    var M_Seches2 = this.tbMStoedit.Text;
-                    var ok = decimal.TryParse(M_Seches2, out var m_Seches1);
+                    var ok = decimal.TryParse(this.tbMStoedit.Text, out var m_Seches1);
                     oItem.MSeches = m_Seches1;
 
-                    var Energie2 = this.tbEtoedit.Text;
-                    ok &= decimal.TryParse(Energie2, out var Energie1);
+                    ok &= decimal.TryParse(this.tbEtoedit.Text, out var Energie1);
                     oItem.Energie = Energie1;
 
-                    var Proteines2 = this.tbProttoedit.Text;
-                    ok &= decimal.TryParse(Proteines2, out var Proteines1);
+                    ok &= decimal.TryParse(this.tbProttoedit.Text, out var Proteines1);
                     oItem.Proteines = Proteines1;
 
-                    var M_Grasses2 = this.tbMGtoedit.Text;
-                    ok &= decimal.TryParse(M_Grasses2, out var m_Grasses1);
+                    ok &= decimal.TryParse(this.tbMGtoedit.Text, out var m_Grasses1);
                     oItem.MGrasses = m_Grasses1;
 
-                    var Ca2 = this.tbcatoedit.Text;
-                    ok &= decimal.TryParse(Ca2, out var Ca1);
+                    ok &= decimal.TryParse(this.tbcatoedit.Text, out var Ca1);
                     oItem.Ca = Ca1;
 
-                    var P2 = this.tbptoedit.Text;
-                    ok &= decimal.TryParse(P2, out var P1);
+                    ok &= decimal.TryParse(this.tbptoedit.Text, out var P1);
                     oItem.P = P1;
 
-                    var PrixKg2 = this.tbprixtoedit.Text;
-                    ok &= decimal.TryParse(PrixKg2, out var PrixKg1);
+                    ok &= decimal.TryParse(this.tbprixtoedit.Text, out var PrixKg1);
                     oItem.PrixKg = PrixKg1;
 
                     if (m_Seches1 == 0 || Energie1 == 0 || Proteines1 == 0 || m_Grasses1 == 0 || Ca1 == 0 || P1 == 0 || PrixKg1 == 0) MessageBox.Show(ZeroValueWarning, "Attention");
@@ -256,32 +228,25 @@ namespace Dogalim
                 if ((this.cbalimtoedit.SelectedIndex + 1) > (this.viandesDataGrid.Items.Count + this.feculentsDataGrid.Items.Count + this.legumesDataGrid.Items.Count + this.diversDataGrid.Items.Count))
                 {
                     var oItem = new AlimIndus();
-                    var M_Seches2 = this.tbMStoedit.Text;
-                    var ok = decimal.TryParse(M_Seches2, out var m_Seches1);
+                    var ok = decimal.TryParse(this.tbMStoedit.Text, out var m_Seches1);
                     oItem.MSeches = m_Seches1;
 
-                    var Energie2 = this.tbEtoedit.Text;
-                    ok &= decimal.TryParse(Energie2, out var Energie1);
+                    ok &= decimal.TryParse(this.tbEtoedit.Text, out var Energie1);
                     oItem.Energie = Energie1;
 
-                    var Proteines2 = this.tbProttoedit.Text;
-                    ok &= decimal.TryParse(Proteines2, out var Proteines1);
+                    ok &= decimal.TryParse(this.tbProttoedit.Text, out var Proteines1);
                     oItem.Proteines = Proteines1;
 
-                    var M_Grasses2 = this.tbMGtoedit.Text;
-                    ok &= decimal.TryParse(M_Grasses2, out var m_Grasses1);
+                    ok &= decimal.TryParse(this.tbMGtoedit.Text, out var m_Grasses1);
                     oItem.MGrasses = m_Grasses1;
 
-                    var Ca2 = this.tbcatoedit.Text;
-                    ok &= decimal.TryParse(Ca2, out var Ca1);
+                    ok &= decimal.TryParse(this.tbcatoedit.Text, out var Ca1);
                     oItem.Ca = Ca1;
 
-                    var P2 = this.tbptoedit.Text;
-                    ok &= decimal.TryParse(P2, out var P1);
+                    ok &= decimal.TryParse(this.tbptoedit.Text, out var P1);
                     oItem.P = P1;
 
-                    var PrixKg2 = this.tbprixtoedit.Text;
-                    ok &= decimal.TryParse(PrixKg2, out var PrixKg1);
+                    ok &= decimal.TryParse(this.tbprixtoedit.Text, out var PrixKg1);
                     oItem.PrixKg = PrixKg1;
 
                     if (m_Seches1 == 0 || Energie1 == 0 || Proteines1 == 0 || m_Grasses1 == 0 || Ca1 == 0 || P1 == 0 || PrixKg1 == 0) MessageBox.Show(ZeroValueWarning, "Attention");
