@@ -67,15 +67,15 @@ namespace Dogalim
             {
                 using (BDDDogalimEntities context = new BDDDogalimEntities())
                 {
-                    var affiche1 = from c in context.AlimIndus
+                    var affiche = from c in context.AlimIndus
                                       where c.Id == (CBAlim1.SelectedIndex + 1)
                                       select new { c.MSeches, c.Energie, c.Proteines, c.MGrasses, c.Ca, c.P, c.PrixKg };
 
-                    var liste1 = affiche1.ToList();
+                    var liste = affiche.ToList();
 
-                    DGAlim1.ItemsSource = liste1;
+                    DGAlim1.ItemsSource = liste;
 
-                    foreach (var item in liste1)
+                    foreach (var item in liste)
                     {
                         apport1.MS = item.MSeches.GetValueOrDefault();
                         apport1.E = item.Energie.GetValueOrDefault();
